@@ -1,0 +1,16 @@
+namespace BusinessObjects.ThirdParty.OMG.CORBA.portable {
+    internal interface Streamable {
+        void _read(InputStream in_Renamed);
+        void _write(OutputStream out_Renamed);
+        TypeCode _type();
+    } // interface Streamable
+
+    internal interface IDLEntity {
+    } // interface IDLEntity
+
+    internal abstract class InputStream {
+    } // class InputStream
+
+    internal abstract class OutputStream {
+    } // class OutputStream
+}
