@@ -16,7 +16,7 @@ namespace BusinessObjects.ThirdParty.OMG.Example {
 
             CORBA.Object reference = new ExampleArray();
             var holder = new DynArrayHolder(DynArrayHelper.narrow(reference));
-            Console.WriteLine("DynArrayHelper.narrow: same reference " + (holder.value_Renamed == reference));
+            Console.WriteLine("DynArrayHelper.narrow: same reference " + (holder.value == reference));
             try {
                 DynEnumHelper.narrow(reference);
             } catch (BAD_PARAM e) {
@@ -26,7 +26,7 @@ namespace BusinessObjects.ThirdParty.OMG.Example {
                 holder._read(null);
             } catch (MARSHAL e) {
                 Console.WriteLine("DynArrayHolder._read: " + e.GetType().Name
-                    + ", value kept " + (holder.value_Renamed == reference));
+                    + ", value kept " + (holder.value == reference));
             }
         }
     } // class Program

@@ -10,20 +10,20 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         //
         // instance variables
         //
-        public DynAny value_Renamed;
+        public DynAny value;
 
         /// <summary>
-        /// Leaves value_Renamed null until set by hand.
+        /// Leaves value null until set by hand.
         /// </summary>
         public DynAnyHolder() { }
         /// <summary>
         /// Stores the reference as given. Null is accepted.
         /// </summary>
         public DynAnyHolder(DynAny initial) {
-            value_Renamed = initial;
+            value = initial;
         }
         /// <summary>
-        /// Always raises MARSHAL before touching the stream or value_Renamed, so the held value
+        /// Always raises MARSHAL before touching the stream or value, so the held value
         /// survives a failed read.
         /// </summary>
         public void _read(InputStream in_Renamed) {
@@ -101,7 +101,7 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         //
         // instance variables
         //
-        public DynAny[] value_Renamed;
+        public DynAny[] value;
 
         public DynAnySeqHolder() { }
         /// <summary>
@@ -109,10 +109,10 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         /// either side are seen by both.
         /// </summary>
         public DynAnySeqHolder(DynAny[] initial) {
-            value_Renamed = initial;
+            value = initial;
         }
         /// <summary>
-        /// Raises MARSHAL, so value_Renamed is never replaced by read data.
+        /// Raises MARSHAL, so value is never replaced by read data.
         /// </summary>
         public void _read(InputStream in_Renamed) {
             throw new MARSHAL();
@@ -191,17 +191,17 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         //
         // instance variables
         //
-        public DynArray value_Renamed;
+        public DynArray value;
 
         public DynArrayHolder() { }
         /// <summary>
         /// Stores the reference as given. Null is accepted.
         /// </summary>
         public DynArrayHolder(DynArray initial) {
-            value_Renamed = initial;
+            value = initial;
         }
         /// <summary>
-        /// Raises MARSHAL; value_Renamed keeps its earlier value.
+        /// Raises MARSHAL; value keeps its earlier value.
         /// </summary>
         public void _read(InputStream in_Renamed) {
             throw new MARSHAL();
@@ -267,14 +267,14 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         //
         // instance variables
         //
-        public DynEnum value_Renamed;
+        public DynEnum value;
 
         public DynEnumHolder() { }
         /// <summary>
         /// Stores the reference as given. Null is accepted.
         /// </summary>
         public DynEnumHolder(DynEnum initial) {
-            value_Renamed = initial;
+            value = initial;
         }
         public void _read(InputStream in_Renamed) {
             throw new MARSHAL();
@@ -340,14 +340,14 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         //
         // instance variables
         //
-        public DynFixed value_Renamed;
+        public DynFixed value;
 
         public DynFixedHolder() { }
         /// <summary>
         /// Stores the reference as given. Null is accepted.
         /// </summary>
         public DynFixedHolder(DynFixed initial) {
-            value_Renamed = initial;
+            value = initial;
         }
         public void _read(InputStream in_Renamed) {
             throw new MARSHAL();
@@ -413,14 +413,14 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         //
         // instance variables
         //
-        public DynSequence value_Renamed;
+        public DynSequence value;
 
         public DynSequenceHolder() { }
         /// <summary>
         /// Stores the reference as given. Null is accepted.
         /// </summary>
         public DynSequenceHolder(DynSequence initial) {
-            value_Renamed = initial;
+            value = initial;
         }
         public void _read(InputStream in_Renamed) {
             throw new MARSHAL();
@@ -486,14 +486,14 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         //
         // instance variables
         //
-        public DynStruct value_Renamed;
+        public DynStruct value;
 
         public DynStructHolder() { }
         /// <summary>
         /// Stores the reference as given. Null is accepted.
         /// </summary>
         public DynStructHolder(DynStruct initial) {
-            value_Renamed = initial;
+            value = initial;
         }
         public void _read(InputStream in_Renamed) {
             throw new MARSHAL();
@@ -559,14 +559,14 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         //
         // instance variables
         //
-        public DynUnion value_Renamed;
+        public DynUnion value;
 
         public DynUnionHolder() { }
         /// <summary>
         /// Stores the reference as given. Null is accepted.
         /// </summary>
         public DynUnionHolder(DynUnion initial) {
-            value_Renamed = initial;
+            value = initial;
         }
         public void _read(InputStream in_Renamed) {
             throw new MARSHAL();
@@ -632,14 +632,14 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         //
         // instance variables
         //
-        public DynValue value_Renamed;
+        public DynValue value;
 
         public DynValueHolder() { }
         /// <summary>
         /// Stores the reference as given. Null is accepted.
         /// </summary>
         public DynValueHolder(DynValue initial) {
-            value_Renamed = initial;
+            value = initial;
         }
         public void _read(InputStream in_Renamed) {
             throw new MARSHAL();
@@ -704,15 +704,15 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         /// <summary>
         /// Held by reference. The pair does not own or copy the DynAny.
         /// </summary>
-        public DynAny value_Renamed;
+        public DynAny value;
 
         public NameDynAnyPair() { }
         /// <summary>
         /// No checks are made. A null or empty id and a null value are stored as given.
         /// </summary>
-        public NameDynAnyPair(string id, DynAny value_Renamed) {
+        public NameDynAnyPair(string id, DynAny value) {
             this.id = id;
-            this.value_Renamed = value_Renamed;
+            this.value = value;
         }
     } // class NameDynAnyPair
 
@@ -761,14 +761,14 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         //
         // instance variables
         //
-        public NameDynAnyPair value_Renamed;
+        public NameDynAnyPair value;
 
         public NameDynAnyPairHolder() { }
         /// <summary>
         /// Stores the pair reference. Later edits to its fields show through the holder.
         /// </summary>
         public NameDynAnyPairHolder(NameDynAnyPair initial) {
-            value_Renamed = initial;
+            value = initial;
         }
         public void _read(InputStream in_Renamed) {
             throw new MARSHAL();
@@ -826,14 +826,14 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         //
         // instance variables
         //
-        public NameDynAnyPair[] value_Renamed;
+        public NameDynAnyPair[] value;
 
         public NameDynAnyPairSeqHolder() { }
         /// <summary>
         /// Shares the caller's array; nothing is copied.
         /// </summary>
         public NameDynAnyPairSeqHolder(NameDynAnyPair[] initial) {
-            value_Renamed = initial;
+            value = initial;
         }
         public void _read(InputStream in_Renamed) {
             throw new MARSHAL();
@@ -859,15 +859,15 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         /// The Any is held by reference, so changes to it after construction are seen through the
         /// pair.
         /// </summary>
-        public BusinessObjects.ThirdParty.OMG.CORBA.Any value_Renamed;
+        public BusinessObjects.ThirdParty.OMG.CORBA.Any value;
 
         public NameValuePair() { }
         /// <summary>
         /// No checks are made. Null id and null value are stored unchanged.
         /// </summary>
-        public NameValuePair(string id, BusinessObjects.ThirdParty.OMG.CORBA.Any value_Renamed) {
+        public NameValuePair(string id, BusinessObjects.ThirdParty.OMG.CORBA.Any value) {
             this.id = id;
-            this.value_Renamed = value_Renamed;
+            this.value = value;
         }
     } // class NameValuePair
 
@@ -916,14 +916,14 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         //
         // instance variables
         //
-        public NameValuePair value_Renamed;
+        public NameValuePair value;
 
         public NameValuePairHolder() { }
         /// <summary>
         /// Stores the pair reference as given. Null is accepted.
         /// </summary>
         public NameValuePairHolder(NameValuePair initial) {
-            value_Renamed = initial;
+            value = initial;
         }
         public void _read(InputStream in_Renamed) {
             throw new MARSHAL();
@@ -980,14 +980,14 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         //
         // instance variables
         //
-        public NameValuePair[] value_Renamed;
+        public NameValuePair[] value;
 
         public NameValuePairSeqHolder() { }
         /// <summary>
         /// Keeps the caller's array reference, so both sides see element changes.
         /// </summary>
         public NameValuePairSeqHolder(NameValuePair[] initial) {
-            value_Renamed = initial;
+            value = initial;
         }
         /// <summary>
         /// Raises MARSHAL; the held array is never replaced.

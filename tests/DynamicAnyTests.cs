@@ -80,7 +80,7 @@ namespace BusinessObjects.ThirdParty.OMG.Tests {
                 new NameValuePairSeqHolder(new[] { valuePair }),
             };
             foreach (var holder in holders) {
-                var field = holder.GetType().GetField("value_Renamed");
+                var field = holder.GetType().GetField("value");
                 var held = field.GetValue(holder);
                 Assert.NotNull(held);
                 Assert.Throws<MARSHAL>(() => holder._read(null));
