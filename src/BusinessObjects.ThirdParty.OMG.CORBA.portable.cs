@@ -1,7 +1,7 @@
 namespace BusinessObjects.ThirdParty.OMG.CORBA.portable {
     internal interface Streamable {
-        void _read(InputStream in_Renamed);
-        void _write(OutputStream out_Renamed);
+        void _read(InputStream input);
+        void _write(OutputStream output);
         TypeCode _type();
     } // interface Streamable
 

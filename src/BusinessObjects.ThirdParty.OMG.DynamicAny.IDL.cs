@@ -26,13 +26,13 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         /// Always raises MARSHAL before touching the stream or value, so the held value
         /// survives a failed read.
         /// </summary>
-        public void _read(InputStream in_Renamed) {
+        public void _read(InputStream input) {
             throw new MARSHAL();
         }
         /// <summary>
         /// Always raises MARSHAL; nothing is written to the stream.
         /// </summary>
-        public void _write(OutputStream out_Renamed) {
+        public void _write(OutputStream output) {
             throw new MARSHAL();
         }
         /// <summary>
@@ -84,11 +84,11 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         /// <summary>
         /// Always raises MARSHAL without consuming anything from the stream.
         /// </summary>
-        public static DynAny[] read(InputStream in_Renamed) {
+        public static DynAny[] read(InputStream input) {
             throw new MARSHAL();
         }
 
-        public static void write(OutputStream out_Renamed, DynAny[] val) {
+        public static void write(OutputStream output, DynAny[] val) {
             throw new MARSHAL();
         }
     } // class DynAnySeqHelper
@@ -114,10 +114,10 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         /// <summary>
         /// Raises MARSHAL, so value is never replaced by read data.
         /// </summary>
-        public void _read(InputStream in_Renamed) {
+        public void _read(InputStream input) {
             throw new MARSHAL();
         }
-        public void _write(OutputStream out_Renamed) {
+        public void _write(OutputStream output) {
             throw new MARSHAL();
         }
         /// <summary>
@@ -158,11 +158,11 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
             return "IDL:omg.org/DynamicAny/DynArray:1.0";
         }
 
-        public static DynArray read(InputStream in_Renamed) {
+        public static DynArray read(InputStream input) {
             throw new MARSHAL();
         }
 
-        public static void write(OutputStream out_Renamed, DynArray val) {
+        public static void write(OutputStream output, DynArray val) {
             throw new MARSHAL();
         }
 
@@ -203,10 +203,10 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         /// <summary>
         /// Raises MARSHAL; value keeps its earlier value.
         /// </summary>
-        public void _read(InputStream in_Renamed) {
+        public void _read(InputStream input) {
             throw new MARSHAL();
         }
-        public void _write(OutputStream out_Renamed) {
+        public void _write(OutputStream output) {
             throw new MARSHAL();
         }
         public TypeCode _type() {
@@ -235,11 +235,11 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
             return "IDL:omg.org/DynamicAny/DynEnum:1.0";
         }
 
-        public static DynEnum read(InputStream in_Renamed) {
+        public static DynEnum read(InputStream input) {
             throw new MARSHAL();
         }
 
-        public static void write(OutputStream out_Renamed, DynEnum val) {
+        public static void write(OutputStream output, DynEnum val) {
             throw new MARSHAL();
         }
 
@@ -276,10 +276,10 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         public DynEnumHolder(DynEnum initial) {
             value = initial;
         }
-        public void _read(InputStream in_Renamed) {
+        public void _read(InputStream input) {
             throw new MARSHAL();
         }
-        public void _write(OutputStream out_Renamed) {
+        public void _write(OutputStream output) {
             throw new MARSHAL();
         }
         public TypeCode _type() {
@@ -308,11 +308,11 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
             return "IDL:omg.org/DynamicAny/DynFixed:1.0";
         }
 
-        public static DynFixed read(InputStream in_Renamed) {
+        public static DynFixed read(InputStream input) {
             throw new MARSHAL();
         }
 
-        public static void write(OutputStream out_Renamed, DynFixed val) {
+        public static void write(OutputStream output, DynFixed val) {
             throw new MARSHAL();
         }
 
@@ -349,10 +349,10 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         public DynFixedHolder(DynFixed initial) {
             value = initial;
         }
-        public void _read(InputStream in_Renamed) {
+        public void _read(InputStream input) {
             throw new MARSHAL();
         }
-        public void _write(OutputStream out_Renamed) {
+        public void _write(OutputStream output) {
             throw new MARSHAL();
         }
         public TypeCode _type() {
@@ -381,11 +381,11 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
             return "IDL:omg.org/DynamicAny/DynSequence:1.0";
         }
 
-        public static DynSequence read(InputStream in_Renamed) {
+        public static DynSequence read(InputStream input) {
             throw new MARSHAL();
         }
 
-        public static void write(OutputStream out_Renamed, DynSequence val) {
+        public static void write(OutputStream output, DynSequence val) {
             throw new MARSHAL();
         }
 
@@ -422,10 +422,10 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         public DynSequenceHolder(DynSequence initial) {
             value = initial;
         }
-        public void _read(InputStream in_Renamed) {
+        public void _read(InputStream input) {
             throw new MARSHAL();
         }
-        public void _write(OutputStream out_Renamed) {
+        public void _write(OutputStream output) {
             throw new MARSHAL();
         }
         public TypeCode _type() {
@@ -454,11 +454,11 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
             return "IDL:omg.org/DynamicAny/DynStruct:1.0";
         }
 
-        public static DynStruct read(InputStream in_Renamed) {
+        public static DynStruct read(InputStream input) {
             throw new MARSHAL();
         }
 
-        public static void write(OutputStream out_Renamed, DynStruct val) {
+        public static void write(OutputStream output, DynStruct val) {
             throw new MARSHAL();
         }
 
@@ -495,10 +495,10 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         public DynStructHolder(DynStruct initial) {
             value = initial;
         }
-        public void _read(InputStream in_Renamed) {
+        public void _read(InputStream input) {
             throw new MARSHAL();
         }
-        public void _write(OutputStream out_Renamed) {
+        public void _write(OutputStream output) {
             throw new MARSHAL();
         }
         public TypeCode _type() {
@@ -527,11 +527,11 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
             return "IDL:omg.org/DynamicAny/DynUnion:1.0";
         }
 
-        public static DynUnion read(InputStream in_Renamed) {
+        public static DynUnion read(InputStream input) {
             throw new MARSHAL();
         }
 
-        public static void write(OutputStream out_Renamed, DynUnion val) {
+        public static void write(OutputStream output, DynUnion val) {
             throw new MARSHAL();
         }
 
@@ -568,10 +568,10 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         public DynUnionHolder(DynUnion initial) {
             value = initial;
         }
-        public void _read(InputStream in_Renamed) {
+        public void _read(InputStream input) {
             throw new MARSHAL();
         }
-        public void _write(OutputStream out_Renamed) {
+        public void _write(OutputStream output) {
             throw new MARSHAL();
         }
         public TypeCode _type() {
@@ -600,11 +600,11 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
             return "IDL:omg.org/DynamicAny/DynValue:1.0";
         }
 
-        public static DynValue read(InputStream in_Renamed) {
+        public static DynValue read(InputStream input) {
             throw new MARSHAL();
         }
 
-        public static void write(OutputStream out_Renamed, DynValue val) {
+        public static void write(OutputStream output, DynValue val) {
             throw new MARSHAL();
         }
 
@@ -641,10 +641,10 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         public DynValueHolder(DynValue initial) {
             value = initial;
         }
-        public void _read(InputStream in_Renamed) {
+        public void _read(InputStream input) {
             throw new MARSHAL();
         }
-        public void _write(OutputStream out_Renamed) {
+        public void _write(OutputStream output) {
             throw new MARSHAL();
         }
         public TypeCode _type() {
@@ -683,11 +683,11 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         /// <summary>
         /// Always raises MARSHAL; no string is read from the stream.
         /// </summary>
-        public static string read(InputStream in_Renamed) {
+        public static string read(InputStream input) {
             throw new MARSHAL();
         }
 
-        public static void write(OutputStream out_Renamed, string val) {
+        public static void write(OutputStream output, string val) {
             throw new MARSHAL();
         }
     } // class FieldNameHelper
@@ -744,11 +744,11 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
             return "IDL:omg.org/DynamicAny/NameDynAnyPair:1.0";
         }
 
-        public static NameDynAnyPair read(InputStream in_Renamed) {
+        public static NameDynAnyPair read(InputStream input) {
             throw new MARSHAL();
         }
 
-        public static void write(OutputStream out_Renamed, NameDynAnyPair val) {
+        public static void write(OutputStream output, NameDynAnyPair val) {
             throw new MARSHAL();
         }
     } // class NameDynAnyPairHelper
@@ -770,10 +770,10 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         public NameDynAnyPairHolder(NameDynAnyPair initial) {
             value = initial;
         }
-        public void _read(InputStream in_Renamed) {
+        public void _read(InputStream input) {
             throw new MARSHAL();
         }
-        public void _write(OutputStream out_Renamed) {
+        public void _write(OutputStream output) {
             throw new MARSHAL();
         }
         public TypeCode _type() {
@@ -809,11 +809,11 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
             return "IDL:omg.org/DynamicAny/NameDynAnyPairSeq:1.0";
         }
 
-        public static NameDynAnyPair[] read(InputStream in_Renamed) {
+        public static NameDynAnyPair[] read(InputStream input) {
             throw new MARSHAL();
         }
 
-        public static void write(OutputStream out_Renamed, NameDynAnyPair[] val) {
+        public static void write(OutputStream output, NameDynAnyPair[] val) {
             throw new MARSHAL();
         }
     } // class NameDynAnyPairSeqHelper
@@ -835,10 +835,10 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         public NameDynAnyPairSeqHolder(NameDynAnyPair[] initial) {
             value = initial;
         }
-        public void _read(InputStream in_Renamed) {
+        public void _read(InputStream input) {
             throw new MARSHAL();
         }
-        public void _write(OutputStream out_Renamed) {
+        public void _write(OutputStream output) {
             throw new MARSHAL();
         }
         public TypeCode _type() {
@@ -899,11 +899,11 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
             return "IDL:omg.org/DynamicAny/NameValuePair:1.0";
         }
 
-        public static NameValuePair read(InputStream in_Renamed) {
+        public static NameValuePair read(InputStream input) {
             throw new MARSHAL();
         }
 
-        public static void write(OutputStream out_Renamed, NameValuePair val) {
+        public static void write(OutputStream output, NameValuePair val) {
             throw new MARSHAL();
         }
     } // class NameValuePairHelper
@@ -925,10 +925,10 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         public NameValuePairHolder(NameValuePair initial) {
             value = initial;
         }
-        public void _read(InputStream in_Renamed) {
+        public void _read(InputStream input) {
             throw new MARSHAL();
         }
-        public void _write(OutputStream out_Renamed) {
+        public void _write(OutputStream output) {
             throw new MARSHAL();
         }
         public TypeCode _type() {
@@ -963,11 +963,11 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
             return "IDL:omg.org/DynamicAny/NameValuePairSeq:1.0";
         }
 
-        public static NameValuePair[] read(InputStream in_Renamed) {
+        public static NameValuePair[] read(InputStream input) {
             throw new MARSHAL();
         }
 
-        public static void write(OutputStream out_Renamed, NameValuePair[] val) {
+        public static void write(OutputStream output, NameValuePair[] val) {
             throw new MARSHAL();
         }
     } // class NameValuePairSeqHelper
@@ -992,10 +992,10 @@ namespace BusinessObjects.ThirdParty.OMG.DynamicAny {
         /// <summary>
         /// Raises MARSHAL; the held array is never replaced.
         /// </summary>
-        public void _read(InputStream in_Renamed) {
+        public void _read(InputStream input) {
             throw new MARSHAL();
         }
-        public void _write(OutputStream out_Renamed) {
+        public void _write(OutputStream output) {
             throw new MARSHAL();
         }
         /// <summary>
